@@ -21,7 +21,7 @@ namespace Zentazo
         [Conditional("UNITY_EDITOR")]
         public static void Log(this GameObject gameObject, string tag, object message, LogType logType = LogType.Log)
         {
-            DebugLogDelegate delegateFunction = null;
+            DebugLogDelegate delegateFunction;
             switch (logType)
             {
                 case LogType.Warning:
@@ -39,7 +39,7 @@ namespace Zentazo
 
             // message.ToString() throws on a null message; the context object may be null, which
             // logs with no object to highlight in the editor.
-            delegateFunction?.Invoke(string.Format("[<color=#cf7dffff><b>{0}</b></color>] {1}", tag, message.ToString()), gameObject);
+            delegateFunction(string.Format("[<color=#cf7dffff><b>{0}</b></color>] {1}", tag, message.ToString()), gameObject);
         }
         
         [Conditional("UNITY_EDITOR")]
